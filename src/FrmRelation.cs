@@ -53,6 +53,7 @@ namespace MiniAccessProjet
 
         private void btnMenu_Click(object sender, EventArgs e)
         {
+            laBase.Close(); // Fermeture de la base
             this.Close();
         }
 
@@ -74,14 +75,13 @@ namespace MiniAccessProjet
 
         private void btnCommencer_Click(object sender, EventArgs e)
         {
-            btnCommencer.Visible = false;
-            lstChampFils.Visible = true;
-            lstChampPere.Visible = true;
-            btnAjouterRel.Visible = true; // Apparition des champs
-
             // Both a parent and a child table must be chosen before their fields are listed.
             if ((cboFils.SelectedIndex >= 0) && ((cboPere.SelectedIndex >= 0))) // Si les tables sont s?lectionn?es
             {
+                btnCommencer.Visible = false;
+                lstChampFils.Visible = true;
+                lstChampPere.Visible = true;
+                btnAjouterRel.Visible = true; // Apparition des champs
 
                 laBase.OpenTable(cboFils.SelectedItem.ToString()); // Ouverture des tables s?lectionn?es
                 lstChampFils.Visible = true;
@@ -110,17 +110,28 @@ namespace MiniAccessProjet
         {
             btnRecommencer.Visible = true;
             btnMenu.Visible = true;
-            // A field must be selected in each list, or SelectedItem is null. The name is "Rel" +
-            // child field + parent field: IdClient and Id give "RelIdClientId".
+            if ((lstChampFils.SelectedIndex < 0) || (lstChampPere.SelectedIndex < 0)) // Un champ doit etre choisi dans chaque liste
+            {
+                MessageBox.Show("Veuillez choisir un champ dans chaque liste !");
+                return;
+            }
+            // The name is "Rel" + child field + parent field: IdClient and Id give "RelIdClientId".
             myRel = laBase.CreateRelation("Rel" + lstChampFils.SelectedItem.ToString() + lstChampPere.SelectedItem.ToString(), cboPere.SelectedItem.ToString(), cboFils.SelectedItem.ToString()); // Creation de la relation
             // The relation field is the parent field; ForeignName names the matching child field.
             myFl = myRel.CreateField(lstChampPere.SelectedItem.ToString());
             myFl.ForeignName = lstChampFils.SelectedItem.ToString();
             myRel.Fields.Append(myFl); // Ajout des champs 
             // Nothing reaches the database before this Append, which rejects a relation name
-            // already used.
-            laBase.Relations.Append(myRel); // Ajout a la base
-            MessageBox.Show("Relation ajoutee avec succes !");
+            // already used; its refusal is shown in a message.
+            try
+            {
+                laBase.Relations.Append(myRel); // Ajout a la base
+                MessageBox.Show("Relation ajoutee avec succes !");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Impossible d'ajouter la relation : " + ex.Message);
+            }
 
         }
     }

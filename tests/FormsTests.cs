@@ -188,19 +188,22 @@ namespace MiniAccessProjet.Tests
         {
             var form = ClientsAndOrders();
             Assert.Equal(new[] { "Impossible d'acceder a la table" }, Shown(() => Click(form, "btnCommencer_Click")));
+            Assert.True(Get<Button>(form, "btnCommencer").Visible);
+            Assert.False(Get<Button>(form, "btnAjouterRel").Visible);
             Assert.Empty(Get<ListBox>(form, "lstChampPere").Items);
             Assert.Empty(Get<ListBox>(form, "lstChampFils").Items);
         }
 
         [Fact]
-        public void RelationsTwiceNamedOrBetweenTypesAreRefused()
+        public void RelationsWithoutFieldsTwiceNamedOrBetweenTypesAreRefused()
         {
             var form = ClientsAndOrders();
             Start(form, "Client", "Commande");
+            Assert.Equal(new[] { "Veuillez choisir un champ dans chaque liste !" }, Shown(() => Click(form, "btnAjouterRel_Click")));
             AddRelation(form, "Id", "IdClient");
-            Assert.Throws<DuplicateNameException>(() => Click(form, "btnAjouterRel_Click"));
+            Assert.StartsWith("Impossible d'ajouter la relation : ", Shown(() => Click(form, "btnAjouterRel_Click")).Single());
             Get<ListBox>(form, "lstChampPere").SelectedItem = "Nom";
-            Assert.Throws<InvalidConstraintException>(() => Click(form, "btnAjouterRel_Click"));
+            Assert.StartsWith("Impossible d'ajouter la relation : ", Shown(() => Click(form, "btnAjouterRel_Click")).Single());
         }
     }
 }
