@@ -49,6 +49,7 @@ namespace MiniAccessProjet
             myTb = laBase.CreateTableDef(txtTableName.Text);  // Creation table
             groupCreerChamps.Visible = true;
             btnAddTbBDD.Visible = false;
+            btnContinuerAjout.Visible = false; // La nouvelle table n'a pas encore de champ
         }
 
         private void btnContinuerChamp_Click(object sender, EventArgs e)
@@ -86,10 +87,6 @@ namespace MiniAccessProjet
         private void btnAddFieldTable_Click(object sender, EventArgs e)
         {
 
-            btnContinuerAjout.Visible = true;
-            btnNewField.Visible = true;
-            btnAddFieldTable.Visible = false; // Ajout du champ et configuration des boutons
-
             // The strings compared here must match the items added in FrmTable_Load exactly;
             // Number is stored as a long integer.
             if (Convert.ToString(cboFieldType.SelectedItem) == "Number") // type de champ selon les distincts
@@ -116,14 +113,34 @@ namespace MiniAccessProjet
             }
 
             // DAO rejects a second field with the same name in one table.
-            myTb.Fields.Append(fl);
+            try
+            {
+                myTb.Fields.Append(fl);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Impossible d'ajouter le champ : " + ex.Message);
+                return;
+            }
 
+            btnContinuerAjout.Visible = true;
+            btnNewField.Visible = true;
+            btnAddFieldTable.Visible = false; // Ajout du champ et configuration des boutons
         }
 
         private void btnAddTbBDD_Click(object sender, EventArgs e)
         {
-            // This writes the table to the database; DAO refuses a TableDef that has no fields.
-            laBase.TableDefs.Append(myTb); // Ajout de la table a la base !
+            // This writes the table to the database; DAO refuses a TableDef that has no fields, or
+            // whose name is already used.
+            try
+            {
+                laBase.TableDefs.Append(myTb); // Ajout de la table a la base !
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Impossible d'ajouter la table : " + ex.Message);
+                return;
+            }
             btnAddTbBDD.Visible = false;
             btnMenuPrecedent.Visible = true;
         }

@@ -158,10 +158,12 @@ namespace MiniAccessProjet.Tests
         public void FieldsWithoutTypeOrTwiceNamedAndEmptyTablesAreRefused()
         {
             var form = NewTable("Client");
-            Assert.Equal(new[] { "Veuillez choisir un Type !" }, Shown(() => AddField(form, "Id", null)));
-            Assert.Throws<InvalidOperationException>(() => Click(form, "btnAddTbBDD_Click"));
+            Get<TextBox>(form, "txtNomChamp").Text = "Id";
+            Assert.Equal(new[] { "Veuillez choisir un Type !" }, Shown(() => Click(form, "btnAddFieldTable_Click")));
+            Assert.False(Get<Button>(form, "btnContinuerAjout").Visible);
+            Assert.Equal(new[] { "Impossible d'ajouter la table : La table Client n'a aucun champ." }, Shown(() => Click(form, "btnAddTbBDD_Click")));
             AddField(form, "Id", "Number");
-            Assert.Throws<DuplicateNameException>(() => AddField(form, "Id", "Text"));
+            Assert.StartsWith("Impossible d'ajouter le champ : ", Shown(() => AddField(form, "Id", "Text")).Single());
         }
 
         [Fact]
