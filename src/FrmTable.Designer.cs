@@ -104,7 +104,7 @@ namespace MiniAccessProjet
             this.btnNewTable.Text = "Nouvelle Table";
             this.btnNewTable.UseVisualStyleBackColor = true;
             this.btnNewTable.Visible = false;
-            this.btnNewTable.Click += new System.EventHandler(this.btnAddTable_Click_1);
+            this.btnNewTable.Click += new System.EventHandler(this.btnNewTable_Click);
             // 
             // groupCreerChamps
             // 

@@ -57,7 +57,7 @@ namespace MiniAccessProjet
             MessageBox.Show("Configuration du champ en cours..");
         }
 
-        private void btnAddTable_Click_1(object sender, EventArgs e)
+        private void btnNewTable_Click(object sender, EventArgs e)
         {
 
             // Clears the inputs for the next table; myTb is only replaced when btnContinuer_Click
