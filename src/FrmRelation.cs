@@ -59,7 +59,7 @@ namespace MiniAccessProjet
 
         private void btnRecommencer_Click(object sender, EventArgs e)
         {
-            cboFils.Text = ""; // Remise ne l'?tat initial 
+            cboFils.Text = ""; // Remise a l'etat initial
             cboPere.Text = "";
             lstChampFils.Items.Clear();
             lstChampPere.Items.Clear();
@@ -76,14 +76,14 @@ namespace MiniAccessProjet
         private void btnCommencer_Click(object sender, EventArgs e)
         {
             // Both a parent and a child table must be chosen before their fields are listed.
-            if ((cboFils.SelectedIndex >= 0) && ((cboPere.SelectedIndex >= 0))) // Si les tables sont s?lectionn?es
+            if ((cboFils.SelectedIndex >= 0) && ((cboPere.SelectedIndex >= 0))) // Si les tables sont selectionnees
             {
                 btnCommencer.Visible = false;
                 lstChampFils.Visible = true;
                 lstChampPere.Visible = true;
                 btnAjouterRel.Visible = true; // Apparition des champs
 
-                laBase.OpenTable(cboFils.SelectedItem.ToString()); // Ouverture des tables s?lectionn?es
+                laBase.OpenTable(cboFils.SelectedItem.ToString()); // Ouverture des tables selectionnees
                 lstChampFils.Visible = true;
                 laBase.OpenTable(cboPere.SelectedItem.ToString());
                 lstChampPere.Visible = true; 

@@ -33,7 +33,7 @@ namespace MiniAccessProjet
             laBase = db.OpenDatabase(chemin); // Ouverture de la base
             btnNewField.Visible = false;
             
-            // Ajout des diff?rents types de champs 
+            // Ajout des differents types de champs
             cboFieldType.Items.Add("Number");
             cboFieldType.Items.Add("Text");
             cboFieldType.Items.Add("Date");
