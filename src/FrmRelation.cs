@@ -76,7 +76,7 @@ namespace MiniAccessProjet
         private void btnCommencer_Click(object sender, EventArgs e)
         {
             // Both a parent and a child table must be chosen before their fields are listed.
-            if ((cboFils.SelectedIndex >= 0) && ((cboPere.SelectedIndex >= 0))) // Si les tables sont selectionnees
+            if (cboFils.SelectedIndex >= 0 && cboPere.SelectedIndex >= 0) // Si les tables sont selectionnees
             {
                 btnCommencer.Visible = false;
                 lstChampFils.Visible = true;
@@ -110,7 +110,7 @@ namespace MiniAccessProjet
         {
             btnRecommencer.Visible = true;
             btnMenu.Visible = true;
-            if ((lstChampFils.SelectedIndex < 0) || (lstChampPere.SelectedIndex < 0)) // Un champ doit etre choisi dans chaque liste
+            if (lstChampFils.SelectedIndex < 0 || lstChampPere.SelectedIndex < 0) // Un champ doit etre choisi dans chaque liste
             {
                 MessageBox.Show("Veuillez choisir un champ dans chaque liste !");
                 return;
